@@ -1,0 +1,20 @@
+using System;
+
+namespace bravatia.cppcli.attributes.ac {
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    class CppInlineNamespaceAttribute : Attribute {
+        /// <summary>
+        /// Argument is not stored; only assembly metadata keeps it.
+        /// </summary>
+        public CppInlineNamespaceAttribute(string value) {
+        }
+    }
+}
+
+namespace bravatia.cppcli.attributes.au {
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    class CppInlineNamespaceAttribute : Attribute {
+        public CppInlineNamespaceAttribute(string value) {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace bravatia.cppcli.attributes.ak
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        /// <summary>
+        /// The argument isn't stored; read it from the constructor-argument metadata.
+        /// </summary>
+        public CppInlineNamespaceAttribute(string _) { }
+    }
+} // namespace bravatia.cppcli.attributes.ak
+namespace bravatia.cppcli.attributes.l
+{
+    /// <summary>
+    /// This is a distinct type from the ak attribute of the same name.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string _) { }
+    }
+} // namespace bravatia.cppcli.attributes.l
