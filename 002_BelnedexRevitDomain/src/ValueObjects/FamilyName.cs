@@ -54,8 +54,8 @@ namespace Belnedex.Revit.Domain.ValueObjects
             // Whitespace-only names are rejected as well as null and empty.
             if (string.IsNullOrWhiteSpace(value))
                 throw new ArgumentNullException(
-                    $"ファミリ名は空白にできません。",
-                    nameof(value));
+                    nameof(value),
+                    $"ファミリ名は空白にできません。");
 
             // The name is stored as given, with no trimming.
             return new FamilyName(value);

@@ -1,0 +1,9 @@
+namespace Belnedex.Revit.Domain.Entities
+{
+    /// <summary>
+    /// ファミリファイル情報
+    /// </summary>
+    public class FamilyFileInfo
+    {
+    }
+}
