@@ -59,9 +59,9 @@ namespace Autodesk.Revit.Proxy.DB
             // overloaded operator. Two nulls are equal.
             if (((object)first) == ((object)null)) { return ((object)second) == ((object)null); }
             if (((object)second) == ((object)null)) { return false; }
-            return ((first.m_LinkInstanceId == second.m_LinkInstanceId) &&
-                          (first.m_LinkedElementId == second.m_LinkedElementId) &&
-                           (first.m_HostElementId == second.m_HostElementId));
+            return (ElementIdProxy.op_Equality(first.m_LinkInstanceId, second.m_LinkInstanceId) &&
+                          ElementIdProxy.op_Equality(first.m_LinkedElementId, second.m_LinkedElementId) &&
+                           ElementIdProxy.op_Equality(first.m_HostElementId, second.m_HostElementId));
         }
 
         /// <summary>

@@ -10,11 +10,3 @@ namespace bravatia.cppcli.attributes.ac {
         }
     }
 }
-
-namespace bravatia.cppcli.attributes.au {
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    class CppInlineNamespaceAttribute : Attribute {
-        public CppInlineNamespaceAttribute(string value) {
-        }
-    }
-}

@@ -11,14 +11,3 @@ namespace bravatia.cppcli.attributes.ak
         public CppInlineNamespaceAttribute(string _) { }
     }
 } // namespace bravatia.cppcli.attributes.ak
-namespace bravatia.cppcli.attributes.l
-{
-    /// <summary>
-    /// This is a distinct type from the ak attribute of the same name.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    internal class CppInlineNamespaceAttribute : Attribute
-    {
-        public CppInlineNamespaceAttribute(string _) { }
-    }
-} // namespace bravatia.cppcli.attributes.l

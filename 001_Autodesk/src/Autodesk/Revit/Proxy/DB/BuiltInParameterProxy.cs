@@ -1,0 +1,9 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+    /// <summary>
+    /// Mirrors the built-in parameter codes; ElementIdProxy takes a value's number as its id.
+    /// </summary>
+    internal enum BuiltInParameterProxy
+    {
+    }
+}
