@@ -1,16 +1,13 @@
 namespace Autodesk.Revit.Proxy
 {
     /// <summary>
-    /// Base of the proxies that stand for an API object. The native object is held by its address;
-    /// proxies that keep their own value, such as ColorProxy, pass 0.
+    /// Base of the proxies that stand for an API object. The built part holds no native object, so
+    /// the address passed in (ColorProxy passes 0) is not kept and disposing releases nothing.
     /// </summary>
     internal class APIObjectProxy
     {
-        private long m_pObject;
-
         internal APIObjectProxy(long pObject)
         {
-            m_pObject = pObject;
         }
 
         /// <summary>
@@ -20,12 +17,8 @@ namespace Autodesk.Revit.Proxy
 
         internal bool IsReadOnly => IsReadOnlyInternal;
 
-        /// <summary>
-        /// Drops the native address, so the proxy no longer stands for an object.
-        /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            m_pObject = 0L;
         }
     }
 }
