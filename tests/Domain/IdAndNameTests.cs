@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Belnedex.Revit.Domain.ValueObjects;
 using Xunit;
 
@@ -35,6 +36,7 @@ public class IdAndNameTests
         Assert.True(FamilyName.Create("Duct") == FamilyName.Create("Duct"));
         Assert.NotEqual(FamilyName.Create("Duct"), FamilyName.Create("duct"));
         Assert.Equal(new TextVO("a"), new TextVO("a"));
+        Assert.Contains(new TextVO(null), new HashSet<TextVO> { new TextVO(null) });
         Assert.Equal(new NullVO(), new NullVO());
         Assert.False(new NumberVO(1).Equals(new Percent(1)));
         Assert.False(new NumberVO(1).IsNull());

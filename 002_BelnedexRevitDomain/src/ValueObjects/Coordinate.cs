@@ -158,9 +158,9 @@ namespace Belnedex.Revit.Domain.ValueObjects
         }
         protected override int GetHashCodeCore()
         {
-            // The hash uses the raw Z, so a 2D point and its equal 3D point at Z 0 can hash
-            // differently.
-            return (X, Y, Z).GetHashCode();
+            // A missing Z hashes as 0 mm, as in equality, so a 2D point and its equal 3D point at Z 0
+            // hash alike.
+            return (X, Y, Z ?? new Dimension(0)).GetHashCode();
         }
     }
 }

@@ -38,8 +38,8 @@ namespace Belnedex.Revit.Domain.ValueObjects
         /// </summary>
         protected override int GetHashCodeCore()
         {
-            // Throws NullReferenceException if the value is null.
-            return _value.GetHashCode();
+            // A null value hashes as 0, matching equality, which accepts null.
+            return _value?.GetHashCode() ?? 0;
         }
     }
 }
