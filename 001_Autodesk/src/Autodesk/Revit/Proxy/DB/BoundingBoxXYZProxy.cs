@@ -18,7 +18,8 @@ namespace Autodesk.Revit.Proxy.DB
     {
       unsafe
       {
-        if (m_pBoundedSpace != null)
+        // Only owned storage is released; a borrowed pointer is left to its owner.
+        if (m_pBoundedSpace != null && getAutoDestruct())
         {
           // Owned storage is deleted directly.
           if (getAutoDestruct())
@@ -28,11 +29,13 @@ namespace Autodesk.Revit.Proxy.DB
           }
           else
           {
+            // Not reached: storage not owned here is borrowed, and its owner releases it, so the
+            // test above lets only owned storage in.
             Document doc = Document.CurrentDocument;
 
             if (doc != null)
             {
-              // Storage not owned here goes back to the current document for release.
+              // The current document takes the pointer for release.
               Document.DeletePointer(doc.Ptr(), m_pBoundedSpace);
 
             }

@@ -39,7 +39,8 @@ namespace Autodesk.Revit.Proxy.DB
     {
       unsafe
       {
-        if (m_pTrf != null)
+        // Only owned storage is released; a borrowed pointer is left to its owner.
+        if (m_pTrf != null && getAutoDestruct())
         {
           // An owned transform is deleted here directly.
           if (getAutoDestruct())
@@ -49,8 +50,8 @@ namespace Autodesk.Revit.Proxy.DB
           }
           else
           {
-            // A transform not owned by this wrapper is released through the open document, so the
-            // document stays in charge of its lifetime.
+            // Not reached: a transform not owned by this wrapper is borrowed, and its owner
+            // releases it, so the test above lets only owned transforms in.
             Document doc = Document.CurrentDocument;
             if (doc != null)
             {
