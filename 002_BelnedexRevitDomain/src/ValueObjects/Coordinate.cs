@@ -160,7 +160,7 @@ namespace Belnedex.Revit.Domain.ValueObjects
         {
             // A missing Z hashes as 0 mm, as in equality, so a 2D point and its equal 3D point at Z 0
             // hash alike.
-            return (X, Y, Z ?? new Dimension(0)).GetHashCode();
+            return (X, Y, Z ?? Dimension.Zero).GetHashCode();
         }
     }
 }
