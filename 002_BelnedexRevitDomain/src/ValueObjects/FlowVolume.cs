@@ -24,13 +24,12 @@ namespace Belnedex.Revit.Domain.ValueObjects
         /// <param name="unit">入力値の単位</param>
         public FlowVolume(double value, FlowVolumeUnit unit)
         {
-            // Despite the method name, the result is in cubic metres per hour.
-            _value = ConvertToCubicMetersPerSecond(value, unit);
+            _value = ConvertToCubicMetersPerHour(value, unit);
             _unit = FlowVolumeUnit.CubicMetersPerHour;
         }
 
         /// <summary>入力値を m³/h に変換する</summary>
-        private static decimal ConvertToCubicMetersPerSecond(double value, FlowVolumeUnit unit)
+        private static decimal ConvertToCubicMetersPerHour(double value, FlowVolumeUnit unit)
         {
             // Example: 2 m³/min becomes 120 m³/h and 0.5 m³/s becomes 1800 m³/h.
             return unit switch
