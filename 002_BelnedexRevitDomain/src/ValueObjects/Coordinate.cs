@@ -154,7 +154,7 @@ namespace Belnedex.Revit.Domain.ValueObjects
             yield return Y;
             // A missing Z compares as 0 mm, so a 2D point equals a 3D point at the same XY with Z
             // of zero.
-            yield return Z ?? new Dimension(0);
+            yield return Z ?? Dimension.Zero;
         }
         protected override int GetHashCodeCore()
         {

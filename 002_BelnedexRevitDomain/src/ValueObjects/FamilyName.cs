@@ -55,7 +55,7 @@ namespace Belnedex.Revit.Domain.ValueObjects
             if (string.IsNullOrWhiteSpace(value))
                 throw new ArgumentNullException(
                     nameof(value),
-                    $"ファミリ名は空白にできません。");
+                    "ファミリ名は空白にできません。");
 
             // The name is stored as given, with no trimming.
             return new FamilyName(value);

@@ -1,5 +1,3 @@
-using Belnedex.Revit.Domain.ValueObjects;
-
 namespace Belnedex.Revit.Domain.ValueObjects
 {
     /// <summary>

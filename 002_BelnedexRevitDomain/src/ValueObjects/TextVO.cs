@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Belnedex.Revit.Domain.ValueObjects;
 
 namespace Belnedex.Revit.Domain.ValueObjects
 {
