@@ -12,17 +12,3 @@ namespace bravatia.cppcli.attributes.aw
         }
     }
 }
-
-namespace bravatia.cppcli.modopts.aw
-{
-    /// <summary>
-    /// Empty classes with no members.
-    /// </summary>
-    internal class IsChar16_t
-    {
-    }
-
-    internal class IsChar32_t
-    {
-    }
-}

@@ -12,14 +12,3 @@ namespace bravatia.cppcli.attributes.w
         }
     }
 }
-
-namespace bravatia.cppcli.modopts.w
-{
-    internal class IsChar16_t
-    {
-    }
-
-    internal class IsChar32_t
-    {
-    }
-}
