@@ -597,7 +597,7 @@ namespace Autodesk.Revit.Proxy.DB
       System.Double returnValue = System.Math.Atan2(this.CrossProduct(source).GetLength(), dotProduct);
       if ((returnValue < 0))
       {
-        return returnValue + 2 * 3.1415926535897931;
+        return returnValue + 2 * System.Math.PI;
       }
       else
       {
@@ -637,7 +637,7 @@ namespace Autodesk.Revit.Proxy.DB
         System.Double returnValue = System.Math.Atan2(this.CrossProduct(right).DotProduct(normal), (rightDotProduct - (dotProduct * normalDotProduct)));
         if ((returnValue < 0))
         {
-          return returnValue + 2 * 3.1415926535897931;
+          return returnValue + 2 * System.Math.PI;
         }
         else
         {
