@@ -42,19 +42,11 @@ namespace Autodesk.Revit.Proxy.DB
 		/// </summary>
 		internal int Compare(ElementIdProxy id)
 		{
-			if (!op_Equality(id, (ElementIdProxy)null))
+			if (!op_Equality(id, null))
 			{
-				long num = m_Id;
-				long num2 = id.m_Id;
-				if (num <= num2)
+				if (m_Id <= id.m_Id)
 				{
-					int result = 0;
-					if (num != num2)
-					{
-						// ~0 is -1.
-						result = ~result;
-					}
-					return result;
+					return m_Id == id.m_Id ? 0 : -1;
 				}
 			}
 			return 1;
@@ -64,11 +56,11 @@ namespace Autodesk.Revit.Proxy.DB
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static bool op_Equality(ElementIdProxy first, ElementIdProxy second)
 		{
-			if (object.ReferenceEquals((object)first, (object)null))
+			if (object.ReferenceEquals(first, null))
 			{
-				return object.ReferenceEquals((object)second, (object)null);
+				return object.ReferenceEquals(second, null);
 			}
-			if (object.ReferenceEquals((object)second, (object)null))
+			if (object.ReferenceEquals(second, null))
 			{
 				return false;
 			}
@@ -88,7 +80,7 @@ namespace Autodesk.Revit.Proxy.DB
 		{
 			// If either side is null, all the ordering operators return false, including <= and
 			// >=.
-			if (!op_Equality((ElementIdProxy)null, elementId1) && !op_Equality((ElementIdProxy)null, elementId2))
+			if (!op_Equality(null, elementId1) && !op_Equality(null, elementId2))
 			{
 				return elementId1.m_Id < elementId2.m_Id;
 			}
@@ -99,7 +91,7 @@ namespace Autodesk.Revit.Proxy.DB
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static bool op_GreaterThan(ElementIdProxy elementId1, ElementIdProxy elementId2)
 		{
-			if (!op_Equality((ElementIdProxy)null, elementId1) && !op_Equality((ElementIdProxy)null, elementId2))
+			if (!op_Equality(null, elementId1) && !op_Equality(null, elementId2))
 			{
 				return elementId1.m_Id > elementId2.m_Id;
 			}
@@ -110,18 +102,9 @@ namespace Autodesk.Revit.Proxy.DB
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static bool op_LessThanOrEqual(ElementIdProxy elementId1, ElementIdProxy elementId2)
 		{
-			if (!op_Equality((ElementIdProxy)null, elementId1) && !op_Equality((ElementIdProxy)null, elementId2))
+			if (!op_Equality(null, elementId1) && !op_Equality(null, elementId2))
 			{
-				int num;
-				if (elementId1.m_Id <= elementId2.m_Id)
-				{
-					num = 1;
-				}
-				else
-				{
-					num = 0;
-				}
-				return (byte)num != 0;
+				return elementId1.m_Id <= elementId2.m_Id;
 			}
 			return false;
 		}
@@ -130,27 +113,17 @@ namespace Autodesk.Revit.Proxy.DB
 		[SpecialName]
 		internal static bool op_GreaterThanOrEqual(ElementIdProxy elementId1, ElementIdProxy elementId2)
 		{
-			if (!op_Equality((ElementIdProxy)null, elementId1) && !op_Equality((ElementIdProxy)null, elementId2))
+			if (!op_Equality(null, elementId1) && !op_Equality(null, elementId2))
 			{
-				int num;
-				if (elementId1.m_Id >= elementId2.m_Id)
-				{
-					num = 1;
-				}
-				else
-				{
-					num = 0;
-				}
-				return (byte)num != 0;
+				return elementId1.m_Id >= elementId2.m_Id;
 			}
 			return false;
 		}
 
 		public override string ToString()
 		{
-			long num = m_Id;
-			string result = num.ToString();
-			GC.KeepAlive((object)this);
+			string result = m_Id.ToString();
+			GC.KeepAlive(this);
 			return result;
 		}
 
@@ -159,7 +132,7 @@ namespace Autodesk.Revit.Proxy.DB
 		{
 			// Anything that is not an ElementIdProxy, including null, is unequal.
 			ElementIdProxy elementIdProxy = obj as ElementIdProxy;
-			if (op_Equality((ElementIdProxy)null, elementIdProxy))
+			if (op_Equality(null, elementIdProxy))
 			{
 				return false;
 			}

@@ -39,11 +39,11 @@ namespace Autodesk.Revit.Proxy.DB
         public override bool Equals(object obj)
         {
             // Null never equals an instance.
-            if ((object)null == obj) { return false; }
+            if (null == obj) { return false; }
 
             // An object of any other type yields null from the as-cast and is reported unequal.
             LinkElementIdProxy objProxy = obj as LinkElementIdProxy;
-            if ((LinkElementIdProxy)null == objProxy) { GC.KeepAlive(this); return false; }
+            if (null == objProxy) { GC.KeepAlive(this); return false; }
 
             // Delegates to operator ==, so Equals and == always agree.
             return this == objProxy;
@@ -57,8 +57,8 @@ namespace Autodesk.Revit.Proxy.DB
         {
             // The comparisons are cast to object so they test references and do not re-enter this
             // overloaded operator. Two nulls are equal.
-            if (((object)first) == ((object)null)) { return ((object)second) == ((object)null); }
-            if (((object)second) == ((object)null)) { return false; }
+            if ((object)first == null) { return (object)second == null; }
+            if ((object)second == null) { return false; }
             return (ElementIdProxy.op_Equality(first.m_LinkInstanceId, second.m_LinkInstanceId) &&
                           ElementIdProxy.op_Equality(first.m_LinkedElementId, second.m_LinkedElementId) &&
                            ElementIdProxy.op_Equality(first.m_HostElementId, second.m_HostElementId));
