@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB
 				// Red goes in bits 0-7, green in 8-15 and blue in 16-23, and the top byte stays
 				// zero, so the color is valid. Example: red 0x12, green 0x34 and blue 0x56 give
 				// 0x00563412.
-				m_aColor = (uint)((int)green << 8 | (int)blue << 16 | red);
+				m_aColor = (uint)(green << 8 | blue << 16 | red);
 				// Every constructor here marks the color read-only, so the setters throw for these
 				// instances while that flag holds.
 				IsReadOnlyInternal = true;
@@ -90,10 +90,9 @@ namespace Autodesk.Revit.Proxy.DB
 					string message = "The color is read-only";
 					throw new InvalidOperationExceptionProxy(new FunctionIdProxy("F:\\Ship_4_0\\2027_px64\\Source\\Foundation\\UtilityAPI\\Source\\APIColorProxy.cpp", 75, "Autodesk::Revit::Proxy::DB::ColorProxy::Red::set"), message);
 				}
-				uint num = m_aColor;
 				// Rebuilds the value from the current green and blue plus the new red. The top
 				// byte is dropped, so setting a channel turns an invalid color into a valid one.
-				m_aColor = (uint)((ushort)((int)(byte)((ushort)num >>> 8) << 8) | (int)(byte)(num >> 16) << 16 | value);
+				m_aColor = (uint)((byte)(m_aColor >> 8) << 8 | (byte)(m_aColor >> 16) << 16 | value);
 			}
 		}
 
@@ -102,7 +101,7 @@ namespace Autodesk.Revit.Proxy.DB
 			get
 			{
 				checkColorValidity();
-				return (byte)((ushort)m_aColor >>> 8);
+				return (byte)(m_aColor >> 8);
 			}
 			set
 			{
@@ -111,9 +110,8 @@ namespace Autodesk.Revit.Proxy.DB
 					string message = "The color is read-only";
 					throw new InvalidOperationExceptionProxy(new FunctionIdProxy("F:\\Ship_4_0\\2027_px64\\Source\\Foundation\\UtilityAPI\\Source\\APIColorProxy.cpp", 82, "Autodesk::Revit::Proxy::DB::ColorProxy::Green::set"), message);
 				}
-				uint num = m_aColor;
 				// Keeps red and blue and drops the top byte.
-				m_aColor = (uint)((int)(byte)(num >> 16) << 16 | (int)value << 8 | (byte)num);
+				m_aColor = (uint)((byte)(m_aColor >> 16) << 16 | value << 8 | (byte)m_aColor);
 			}
 		}
 
@@ -126,9 +124,8 @@ namespace Autodesk.Revit.Proxy.DB
 					string message = "The color is read-only";
 					throw new InvalidOperationExceptionProxy(new FunctionIdProxy("F:\\Ship_4_0\\2027_px64\\Source\\Foundation\\UtilityAPI\\Source\\APIColorProxy.cpp", 89, "Autodesk::Revit::Proxy::DB::ColorProxy::Blue::set"), message);
 				}
-				uint num = m_aColor;
 				// Keeps red and green and drops the top byte.
-				m_aColor = (uint)((ushort)((int)(byte)((ushort)num >>> 8) << 8) | (int)value << 16 | (byte)num);
+				m_aColor = (uint)((byte)(m_aColor >> 8) << 8 | value << 16 | (byte)m_aColor);
 			}
 		}
 
@@ -139,15 +136,11 @@ namespace Autodesk.Revit.Proxy.DB
 			{
 				// Any nonzero bit in the top byte makes the color invalid. The three channel bytes
 				// are not checked.
-				bool num = (m_aColor & 0xFF000000u) == 0;
+				bool isValid = (m_aColor & 0xFF000000u) == 0;
 				// Keeps this proxy reachable until the field has been read, so finalization cannot
 				// start in the middle of the call.
-				GC.KeepAlive((object)this);
-				if (num)
-				{
-					return true;
-				}
-				return false;
+				GC.KeepAlive(this);
+				return isValid;
 			}
 		}
 
