@@ -27,7 +27,7 @@ internal class ModuleUninitializer : Stack
 		{
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// The taken flag makes the finally release the lock only if it was actually acquired.
-			global::System.Threading.Monitor.Enter(@lock, ref taken);
+			Monitor.Enter(@lock, ref taken);
 			RuntimeHelpers.PrepareDelegate(handler);
 			Push(handler);
 		}
@@ -35,7 +35,7 @@ internal class ModuleUninitializer : Stack
 		{
 			if (taken)
 			{
-				global::System.Threading.Monitor.Exit(@lock);
+				Monitor.Exit(@lock);
 			}
 		}
 	}
@@ -61,15 +61,15 @@ internal class ModuleUninitializer : Stack
 	[PrePrepareMethod]
 	private void SingletonDomainUnload(object source, EventArgs arguments)
 	{
-		bool value = false;
+		bool taken = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// Holds the same lock as AddHandler, so no handler is pushed while the list is being
 			// run.
-			global::System.Threading.Monitor.Enter(@lock, ref value);
-			global::System.Collections.IEnumerator enumerator = GetEnumerator();
+			Monitor.Enter(@lock, ref taken);
+			IEnumerator enumerator = GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
@@ -79,8 +79,7 @@ internal class ModuleUninitializer : Stack
 			}
 			finally
 			{
-				global::System.Collections.IEnumerator enumerator2 = enumerator;
-				if (enumerator2 is IDisposable disposable)
+				if (enumerator is IDisposable disposable)
 				{
 					disposable.Dispose();
 				}
@@ -88,9 +87,9 @@ internal class ModuleUninitializer : Stack
 		}
 		finally
 		{
-			if (value)
+			if (taken)
 			{
-				global::System.Threading.Monitor.Exit(@lock);
+				Monitor.Exit(@lock);
 			}
 		}
 	}
