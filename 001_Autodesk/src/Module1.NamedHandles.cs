@@ -32,7 +32,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasOnyxItem(NativeLayouts.NativeHandle147* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -127,7 +127,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasAmberItem(NativeLayouts.NativeBlock27* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -195,7 +195,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasBirchItem(NativeLayouts.NativeHandle149* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -258,7 +258,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasCedarItem(NativeLayouts.NativeHandle150* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -324,7 +324,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasDuneItem(NativeLayouts.NativeHandle151* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -387,7 +387,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasEmberItem(NativeLayouts.NativeBlock26* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -450,7 +450,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasFernItem(NativeLayouts.NativeHandle153* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -513,7 +513,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasGladeItem(NativeLayouts.NativeHandle154* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -576,7 +576,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasHeronItem(NativeLayouts.NativeHandle155* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -639,7 +639,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasIvyItem(NativeLayouts.NativeHandle156* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -725,7 +725,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasJadeItem(NativeLayouts.NativeBlock16* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -788,7 +788,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasKelpItem(NativeLayouts.NativeBlock17* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -851,7 +851,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasLarchItem(NativeLayouts.NativeBlock21* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -914,7 +914,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasMossItem(NativeLayouts.NativeBlock20* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -977,7 +977,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasNettleItem(NativeLayouts.NativeBlock15* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1040,7 +1040,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasOpalItem(NativeLayouts.NativeBlock19* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1103,7 +1103,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasPebbleItem(NativeLayouts.NativeBlock18* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1166,7 +1166,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasQuillItem(NativeLayouts.NativeBlock14* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1229,7 +1229,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasReedItem(NativeLayouts.NativeBlock13* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1292,7 +1292,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasSageItem(NativeLayouts.NativeBlock12* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1355,7 +1355,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasThistleItem(NativeLayouts.NativeBlock11* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1418,7 +1418,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasUmberItem(NativeLayouts.NativeBlock09* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>
@@ -1481,7 +1481,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasValeItem(NativeLayouts.NativeBlock10* h)
 	{
-		return ((*(long*)h != 0L) ? 1 : 0) != 0;
+		return *(long*)h != 0L;
 	}
 
 	/// <summary>

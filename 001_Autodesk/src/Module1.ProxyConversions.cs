@@ -195,7 +195,7 @@ internal partial class Module1
 		// The native handle's first 8 bytes are read as the raw pointer; zero means there is no
 		// transform and the result is null.
 		TrfParam* intPtr = (TrfParam*)(*(long*)nativeObj);
-		if ((byte)((IntPtr)intPtr == IntPtr.Zero ? 1 : 0) != 0)
+		if (intPtr == null)
 		{
 			managedObj = null;
 			return;
@@ -226,7 +226,7 @@ internal partial class Module1
 	internal unsafe static void ConvertNativeToTransform2D(NativeTransform2DHandle* nativeObj, ref Transform2DProxy managedObj)
 	{
 		TrfUV* intPtr = (TrfUV*)(*(long*)nativeObj);
-		if ((byte)((IntPtr)intPtr == IntPtr.Zero ? 1 : 0) != 0)
+		if (intPtr == null)
 		{
 			managedObj = null;
 			return;
@@ -261,7 +261,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle(NativeEmptyCheckHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal unsafe static void ConvertNativeToAssetProperty(AProperty* nativeObj, ref Autodesk.Revit.Proxy.DB.Visual.AssetPropertyProxy managedObj)
@@ -415,7 +415,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle2(NativeBasicFileInfoHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal unsafe static void ConvertNativeToLanguageType(LanguageType.Enum* nativeObj, ref LanguageTypeProxy managedObj)
@@ -432,7 +432,7 @@ internal partial class Module1
 	{
 		// An empty handle gives a null proxy; only a non-empty handle is passed on to be
 		// converted.
-		if ((byte)((*(long*)nativeObj == 0L) ? 1 : 0) != 0)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -594,7 +594,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle3(NativeBoundingBoxUVHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal unsafe static void ConvertNativeToRoundingMethod(RoundingMethod.Enum* nativeObj, ref RoundingMethodProxy managedObj)
@@ -671,14 +671,14 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle4(NativeParameterValueHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal unsafe static void ConvertNativeToParameterValue(NativeParameterValueHandle* nativeObj, ref ParameterValueProxy managedObj)
 	{
 		// An empty handle gives null, and the handle is handed to the conversion only when it
 		// holds a pointer.
-		if ((byte)((*(long*)nativeObj == 0L) ? 1 : 0) != 0)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -725,7 +725,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle5(NativeTransform1DHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal static unsafe void ConvertTransform1DToNativeRef(ref Transform1DProxy managedObj, TrfParam** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -745,7 +745,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ConvertNativeToTransform1DNullable(NativeTransform1DHandle* nativeObj, ref Transform1DProxy managedObj)
 	{
-		if ((byte)((*(long*)nativeObj == 0L) ? 1 : 0) != 0)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -761,7 +761,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsEmptyNativeHandle6(NativeTransform2DHandle* handle, void* reserved)
 	{
-		return (byte)((*(long*)handle == 0L) ? 1 : 0) != 0;
+		return *(long*)handle == 0L;
 	}
 
 	internal static unsafe void ConvertTransform2DToNativeRef(ref Transform2DProxy managedObj, TrfUV** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -781,7 +781,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ConvertNativeToTransform2DNullable(NativeTransform2DHandle* nativeObj, ref Transform2DProxy managedObj)
 	{
-		if ((byte)((*(long*)nativeObj == 0L) ? 1 : 0) != 0)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -801,7 +801,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ConvertNativeToBoundingBoxUVNullable(NativeBoundingBoxUVHandle* nativeObj, ref BoundingBoxUVProxy managedObj)
 	{
-		if ((byte)((*(long*)nativeObj == 0L) ? 1 : 0) != 0)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}

@@ -1094,7 +1094,7 @@ internal partial class Module1
 
   internal static unsafe ulong GetCxMaxSize(cx* _0)
   {
-    return 9223372036854775807UL;
+    return long.MaxValue;
   }
   
   internal static unsafe qi* AssignQi(qi* h, qi* _0)
@@ -1157,7 +1157,7 @@ internal partial class Module1
     *_Capacity = *_Capacity + 1UL;
     ulong num = *_Capacity;
     // The range is checked before doubling, so num * 2 cannot wrap past the range of ulong.
-    if (num > 9223372036854775807UL)
+    if (num > long.MaxValue)
       Module1.bnjf();
     void* _Where = Module1.bnxd(num * 2UL);
     *_Capacity = *_Capacity - 1UL;

@@ -36,7 +36,7 @@ using Thread_static_SharedMemory_Connector___std__default_delete_SharedMemory_Co
 using UtilityAPI;
 using Autodesk.Revit.Proxy.Exceptions;
 
-internal class Module1
+internal partial class Module1
 {
 	internal static unsafe object APropertyFloat3_AssetPropertyFloatArray_CustomCreator(APropertyFloat3* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
 	{
@@ -95,14 +95,14 @@ internal class Module1
 	{
 		// A color is valid only when its top byte is zero. For example, 0x00FF8040 is accepted and
 		// 0x01000000 is rejected.
-		return ((((color & 0xFF000000u) == 0) ? 1u : 0u) != 0) ? true : false;
+		return (color & 0xFF000000u) == 0;
 	}
 
 	internal static int ModuloIdBucket(ref long id)
 	{
 		// The remainder keeps the sign of the id, so a negative id gives a negative bucket. For
 		// example, -5 gives -5, and 2147483648 gives 1.
-		return (int)(id % 2147483647);
+		return (int)(id % int.MaxValue);
 	}
 
 	internal static int HashIdToInt(long id)

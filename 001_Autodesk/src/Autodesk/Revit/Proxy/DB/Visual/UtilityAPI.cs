@@ -82,16 +82,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static bool IsInitialized()
     {
-        int num;
-        if (bpdy() == null)
-        {
-            num = 0;
-        }
-        else
-        {
-            num = 1;
-        }
-        return (byte)num != 0;
+        return bpdy() != null;
     }
 
     [SecurityCritical]
