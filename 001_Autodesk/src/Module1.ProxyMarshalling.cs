@@ -406,8 +406,7 @@ internal partial class Module1
 	internal unsafe static void MarshalAdWebServicesBaseToManaged(global::AdWebServicesBase* nativeObj, ref global::Autodesk.Revit.Proxy.AdWebServicesBaseProxy managedObj, global::_api_proxytype_tag_refclass _)
 	{
 		// A null native pointer gives a null proxy and never reaches the constructor.
-		bool flag = nativeObj == null;
-		if (flag)
+		if (nativeObj == null)
 		{
 			managedObj = null;
 		}
@@ -431,8 +430,7 @@ internal partial class Module1
 	{
 		// Owner-tagged conversions test the slot inside the handle, not the handle pointer. A zero
 		// slot maps to null and the conversion call is skipped.
-		bool flag = *(long*)nativeObj == 0L;
-		if (flag)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -464,8 +462,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalDarkSiteSettingsToManaged(global::DarkSiteSettings* nativeObj, ref global::Autodesk.Revit.Proxy.DB.DarkSiteSettingsProxy managedObj, global::_api_proxytype_tag_refclass _)
 	{
-		bool flag = nativeObj == null;
-		if (flag)
+		if (nativeObj == null)
 		{
 			managedObj = null;
 		}
@@ -496,8 +493,7 @@ internal partial class Module1
 	{
 		// Schema, field and dark-site conversions wrap the native pointer directly, with null
 		// mapping to null.
-		bool flag = nativeObj == null;
-		if (flag)
+		if (nativeObj == null)
 		{
 			managedObj = null;
 		}
@@ -554,8 +550,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalFieldToManaged(global::ESField* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.FieldProxy managedObj, global::_api_proxytype_tag_refclass _)
 	{
-		bool flag = nativeObj == null;
-		if (flag)
+		if (nativeObj == null)
 		{
 			managedObj = null;
 		}
@@ -622,8 +617,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalParameterValueToManaged(global::NativeParameterValueHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ParameterValueProxy managedObj, global::_api_proxytype_tag_owner _)
 	{
-		bool flag = *(long*)nativeObj == 0L;
-		if (flag)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -669,8 +663,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void MarshalTransform1DHandleToManaged(global::NativeTransform1DHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Transform1DProxy managedObj, global::_api_proxytype_tag_owner _)
 	{
-		bool flag = *(long*)nativeObj == 0L;
-		if (flag)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -692,8 +685,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalTransform2DHandleToManaged(global::NativeTransform2DHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Transform2DProxy managedObj, global::_api_proxytype_tag_owner _)
 	{
-		bool flag = *(long*)nativeObj == 0L;
-		if (flag)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}
@@ -710,8 +702,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalBoundingBoxUVHandleToManaged(global::NativeBoundingBoxUVHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.BoundingBoxUVProxy managedObj, global::_api_proxytype_tag_owner _)
 	{
-		bool flag = *(long*)nativeObj == 0L;
-		if (flag)
+		if (*(long*)nativeObj == 0L)
 		{
 			managedObj = null;
 		}

@@ -25,8 +25,7 @@ internal class RevitCloudConfigADPInfoProxy : IDisposable
 			}
 			else
 			{
-				bool flag = m_wpRefObject.isValid();
-				result = flag;
+				result = m_wpRefObject.isValid();
 			}
 			GC.KeepAlive(this);
 			return result;

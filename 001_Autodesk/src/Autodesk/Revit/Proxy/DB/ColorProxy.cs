@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Proxy.DB
 		internal unsafe ColorProxy(byte red, byte green, byte blue)
 			: base(0L)
 		{
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				// Red goes in bits 0-7, green in 8-15 and blue in 16-23, and the top byte stays
@@ -21,13 +21,13 @@ namespace Autodesk.Revit.Proxy.DB
 				// Every constructor here marks the color read-only, so the setters throw for these
 				// instances while that flag holds.
 				IsReadOnlyInternal = true;
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
 				// If the body threw, the base is disposed so a half-built proxy does not stay
 				// alive.
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}
@@ -40,15 +40,15 @@ namespace Autodesk.Revit.Proxy.DB
 		internal unsafe ColorProxy()
 			: base(0L)
 		{
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				IsReadOnlyInternal = true;
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}
@@ -61,15 +61,15 @@ namespace Autodesk.Revit.Proxy.DB
 			// The value is stored as given, top byte included, so this constructor can build an
 			// invalid color.
 			m_aColor = aColor;
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				IsReadOnlyInternal = true;
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}

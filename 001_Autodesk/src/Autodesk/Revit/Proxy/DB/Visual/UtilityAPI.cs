@@ -50,7 +50,7 @@ internal partial class Module1
     {
         // The handle starts with no target. Its raw value goes into the cell, and the same cell is
         // returned.
-        IntPtr val = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr val = (IntPtr)GCHandle.Alloc(null);
         *(long*)h = (long)val.ToPointer();
         return h;
     }
