@@ -11,7 +11,7 @@ internal unsafe partial class Module1
     internal static NativeHandle008 *
     ZeroNativeHandle008(NativeHandle008* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         // Returning the argument lets a caller reset a handle and pass it on in a single
         // expression.
         return h;
@@ -20,56 +20,56 @@ internal unsafe partial class Module1
     internal static NativeBlockTwo *
     ZeroNativeHandle009(NativeBlockTwo* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle010 *
     ZeroNativeHandle010(NativeHandle010* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle011 *
     ZeroNativeHandle011(NativeHandle011* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle012 *
     ZeroNativeHandle012(NativeHandle012* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle013 *
     ZeroNativeHandle013(NativeHandle013* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle014 *
     ZeroNativeHandle014(NativeHandle014* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle015 *
     ZeroNativeHandle015(NativeHandle015* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle017 *
     ZeroNativeHandle017(NativeHandle017* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -80,427 +80,427 @@ internal unsafe partial class Module1
     internal static NativeBlockThree *
     ZeroNativeHandle018(NativeBlockThree* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle019 *
     ZeroNativeHandle019(NativeHandle019* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle020 *
     ZeroNativeHandle020(NativeHandle020* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle021 *
     ZeroNativeHandle021(NativeHandle021* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockFour *
     ZeroNativeHandle022(NativeBlockFour* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle023 *
     ZeroNativeHandle023(NativeHandle023* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle024 *
     ZeroNativeHandle024(NativeHandle024* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle025 *
     ZeroNativeHandle025(NativeHandle025* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle026 *
     ZeroNativeHandle026(NativeHandle026* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle027 *
     ZeroNativeHandle027(NativeHandle027* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle028 *
     ZeroNativeHandle028(NativeHandle028* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle029 *
     ZeroNativeHandle029(NativeHandle029* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle030 *
     ZeroNativeHandle030(NativeHandle030* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockFive *
     ZeroNativeHandle031(NativeBlockFive* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle032 *
     ZeroNativeHandle032(NativeHandle032* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle033 *
     ZeroNativeHandle033(NativeHandle033* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle034 *
     ZeroNativeHandle034(NativeHandle034* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockSix *
     ZeroNativeHandle035(NativeBlockSix* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle036 *
     ZeroNativeHandle036(NativeHandle036* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle037 *
     ZeroNativeHandle037(NativeHandle037* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle038 *
     ZeroNativeHandle038(NativeHandle038* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle039 *
     ZeroNativeHandle039(NativeHandle039* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockEight *
     ZeroNativeHandle040(NativeBlockEight* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockSeven *
     ZeroNativeHandle041(NativeBlockSeven* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockNine *
     ZeroNativeHandle042(NativeBlockNine* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTen *
     ZeroNativeHandle043(NativeBlockTen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockEleven *
     ZeroNativeHandle044(NativeBlockEleven* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwelve *
     ZeroNativeHandle045(NativeBlockTwelve* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockSixteen *
     ZeroNativeHandle046(NativeBlockSixteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockSeventeen *
     ZeroNativeHandle047(NativeBlockSeventeen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockThirteen *
     ZeroNativeHandle048(NativeBlockThirteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockEighteen *
     ZeroNativeHandle049(NativeBlockEighteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockNineteen *
     ZeroNativeHandle050(NativeBlockNineteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockFifteen *
     ZeroNativeHandle051(NativeBlockFifteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockFourteen *
     ZeroNativeHandle052(NativeBlockFourteen* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle053 *
     ZeroNativeHandle053(NativeHandle053* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle054 *
     ZeroNativeHandle054(NativeHandle054* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle055 *
     ZeroNativeHandle055(NativeHandle055* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle056 *
     ZeroNativeHandle056(NativeHandle056* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwentyFour *
     ZeroNativeHandle057(NativeBlockTwentyFour* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle058 *
     ZeroNativeHandle058(NativeHandle058* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle059 *
     ZeroNativeHandle059(NativeHandle059* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle060 *
     ZeroNativeHandle060(NativeHandle060* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwentyFive *
     ZeroNativeHandle061(NativeBlockTwentyFive* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle062 *
     ZeroNativeHandle062(NativeHandle062* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle063 *
     ZeroNativeHandle063(NativeHandle063* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle064 *
     ZeroNativeHandle064(NativeHandle064* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle065 *
     ZeroNativeHandle065(NativeHandle065* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle066 *
     ZeroNativeHandle066(NativeHandle066* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle067 *
     ZeroNativeHandle067(NativeHandle067* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle068 *
     ZeroNativeHandle068(NativeHandle068* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle069 *
     ZeroNativeHandle069(NativeHandle069* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock01 *
     ZeroNativeHandle070(NativeBlock01* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle071 *
     ZeroNativeHandle071(NativeHandle071* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle072 *
     ZeroNativeHandle072(NativeHandle072* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle073 *
     ZeroNativeHandle073(NativeHandle073* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock02 *
     ZeroNativeHandle074(NativeBlock02* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle075 *
     ZeroNativeHandle075(NativeHandle075* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle076 *
     ZeroNativeHandle076(NativeHandle076* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle077 *
     ZeroNativeHandle077(NativeHandle077* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle078 *
     ZeroNativeHandle078(NativeHandle078* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -511,189 +511,189 @@ internal unsafe partial class Module1
     internal static NativeByteEntityMap *
     ZeroNativeHandle079(NativeByteEntityMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteStringMap *
     ZeroNativeHandle080(NativeByteStringMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteElementIdMap *
     ZeroNativeHandle081(NativeByteElementIdMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteGuidMap *
     ZeroNativeHandle082(NativeByteGuidMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwentyTwo *
     ZeroNativeHandle083(NativeBlockTwentyTwo* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteXyzMap *
     ZeroNativeHandle084(NativeByteXyzMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteDoubleMap *
     ZeroNativeHandle085(NativeByteDoubleMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteFloatMap *
     ZeroNativeHandle086(NativeByteFloatMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwentyThree *
     ZeroNativeHandle087(NativeBlockTwentyThree* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteIntMap *
     ZeroNativeHandle088(NativeByteIntMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteShortMap *
     ZeroNativeHandle089(NativeByteShortMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteByteMap *
     ZeroNativeHandle090(NativeByteByteMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeByteBoolMap *
     ZeroNativeHandle091(NativeByteBoolMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolEntityMap *
     ZeroNativeHandle092(NativeBoolEntityMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolStringMap *
     ZeroNativeHandle093(NativeBoolStringMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolElementIdMap *
     ZeroNativeHandle094(NativeBoolElementIdMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolGuidMap *
     ZeroNativeHandle095(NativeBoolGuidMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwenty *
     ZeroNativeHandle096(NativeBlockTwenty* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolXyzMap *
     ZeroNativeHandle097(NativeBoolXyzMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolDoubleMap *
     ZeroNativeHandle098(NativeBoolDoubleMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolFloatMap *
     ZeroNativeHandle099(NativeBoolFloatMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlockTwentyOne *
     ZeroNativeHandle100(NativeBlockTwentyOne* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolIntMap *
     ZeroNativeHandle101(NativeBoolIntMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolShortMap *
     ZeroNativeHandle102(NativeBoolShortMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolByteMap *
     ZeroNativeHandle103(NativeBoolByteMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBoolBoolMap *
     ZeroNativeHandle104(NativeBoolBoolMap* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle016 *
     ZeroNativeHandle016(NativeHandle016* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -809,455 +809,455 @@ internal unsafe partial class Module1
     internal static CellArray01 *
     ZeroNativeHandle105(CellArray01* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray02 *
     ZeroNativeHandle106(CellArray02* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray03 *
     ZeroNativeHandle107(CellArray03* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray04 *
     ZeroNativeHandle108(CellArray04* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock23 *
     ZeroNativeHandle109(NativeBlock23* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray06 *
     ZeroNativeHandle110(CellArray06* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray07 *
     ZeroNativeHandle111(CellArray07* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray08 *
     ZeroNativeHandle112(CellArray08* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock22 *
     ZeroNativeHandle113(NativeBlock22* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray10 *
     ZeroNativeHandle114(CellArray10* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray11 *
     ZeroNativeHandle115(CellArray11* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray12 *
     ZeroNativeHandle116(CellArray12* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray13 *
     ZeroNativeHandle117(CellArray13* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray14 *
     ZeroNativeHandle118(CellArray14* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray15 *
     ZeroNativeHandle119(CellArray15* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray16 *
     ZeroNativeHandle120(CellArray16* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray17 *
     ZeroNativeHandle121(CellArray17* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock25 *
     ZeroNativeHandle122(NativeBlock25* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray19 *
     ZeroNativeHandle123(CellArray19* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray20 *
     ZeroNativeHandle124(CellArray20* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray21 *
     ZeroNativeHandle125(CellArray21* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock24 *
     ZeroNativeHandle126(NativeBlock24* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray23 *
     ZeroNativeHandle127(CellArray23* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray24 *
     ZeroNativeHandle128(CellArray24* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray25 *
     ZeroNativeHandle129(CellArray25* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray26 *
     ZeroNativeHandle130(CellArray26* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray27 *
     ZeroNativeHandle131(CellArray27* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CellArray28 *
     ZeroNativeHandle132(CellArray28* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle133 *
     ZeroNativeHandle133(NativeHandle133* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle134 *
     ZeroNativeHandle134(NativeHandle134* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock29 *
     ZeroNativeHandle135(NativeBlock29* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle136 *
     ZeroNativeHandle136(NativeHandle136* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle137 *
     ZeroNativeHandle137(NativeHandle137* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle138 *
     ZeroNativeHandle138(NativeHandle138* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock28 *
     ZeroNativeHandle139(NativeBlock28* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle140 *
     ZeroNativeHandle140(NativeHandle140* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle141 *
     ZeroNativeHandle141(NativeHandle141* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle142 *
     ZeroNativeHandle142(NativeHandle142* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle143 *
     ZeroNativeHandle143(NativeHandle143* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle144 *
     ZeroNativeHandle144(NativeHandle144* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle145 *
     ZeroNativeHandle145(NativeHandle145* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle146 *
     ZeroNativeHandle146(NativeHandle146* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle147 *
     ZeroNativeHandle147(NativeHandle147* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock27 *
     ZeroNativeHandle148(NativeBlock27* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle149 *
     ZeroNativeHandle149(NativeHandle149* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle150 *
     ZeroNativeHandle150(NativeHandle150* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle151 *
     ZeroNativeHandle151(NativeHandle151* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock26 *
     ZeroNativeHandle152(NativeBlock26* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle153 *
     ZeroNativeHandle153(NativeHandle153* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle154 *
     ZeroNativeHandle154(NativeHandle154* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle155 *
     ZeroNativeHandle155(NativeHandle155* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle156 *
     ZeroNativeHandle156(NativeHandle156* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock16 *
     ZeroNativeHandle157(NativeBlock16* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock17 *
     ZeroNativeHandle158(NativeBlock17* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock21 *
     ZeroNativeHandle159(NativeBlock21* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock20 *
     ZeroNativeHandle160(NativeBlock20* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock15 *
     ZeroNativeHandle161(NativeBlock15* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock19 *
     ZeroNativeHandle162(NativeBlock19* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock18 *
     ZeroNativeHandle163(NativeBlock18* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock14 *
     ZeroNativeHandle164(NativeBlock14* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock13 *
     ZeroNativeHandle165(NativeBlock13* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock12 *
     ZeroNativeHandle166(NativeBlock12* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock11 *
     ZeroNativeHandle167(NativeBlock11* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock09 *
     ZeroNativeHandle168(NativeBlock09* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock10 *
     ZeroNativeHandle169(NativeBlock10* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -1272,161 +1272,161 @@ internal unsafe partial class Module1
     internal static NativeHandle170 *
     ZeroNativeHandle170(NativeHandle170* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle171 *
     ZeroNativeHandle171(NativeHandle171* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle172 *
     ZeroNativeHandle172(NativeHandle172* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle173 *
     ZeroNativeHandle173(NativeHandle173* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock08 *
     ZeroNativeHandle174(NativeBlock08* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle175 *
     ZeroNativeHandle175(NativeHandle175* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle176 *
     ZeroNativeHandle176(NativeHandle176* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle177 *
     ZeroNativeHandle177(NativeHandle177* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock07 *
     ZeroNativeHandle178(NativeBlock07* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle179 *
     ZeroNativeHandle179(NativeHandle179* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle180 *
     ZeroNativeHandle180(NativeHandle180* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle181 *
     ZeroNativeHandle181(NativeHandle181* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle182 *
     ZeroNativeHandle182(NativeHandle182* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle183 *
     ZeroNativeHandle183(NativeHandle183* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle184 *
     ZeroNativeHandle184(NativeHandle184* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle185 *
     ZeroNativeHandle185(NativeHandle185* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle186 *
     ZeroNativeHandle186(NativeHandle186* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock06 *
     ZeroNativeHandle187(NativeBlock06* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle188 *
     ZeroNativeHandle188(NativeHandle188* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle189 *
     ZeroNativeHandle189(NativeHandle189* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle190 *
     ZeroNativeHandle190(NativeHandle190* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock05 *
     ZeroNativeHandle191(NativeBlock05* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle192 *
     ZeroNativeHandle192(NativeHandle192* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -1437,112 +1437,112 @@ internal unsafe partial class Module1
     internal static CollectionWrapper *
     ZeroNativeHandle193(CollectionWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static ListWrapper *
     ZeroNativeHandle194(ListWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle195 *
     ZeroNativeHandle195(NativeHandle195* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static MapWrapper *
     ZeroNativeHandle196(MapWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle197 *
     ZeroNativeHandle197(NativeHandle197* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle198 *
     ZeroNativeHandle198(NativeHandle198* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static DequeWrapper *
     ZeroNativeHandle199(DequeWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock04 *
     ZeroNativeHandle200(NativeBlock04* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static HeapWrapper *
     ZeroNativeHandle201(HeapWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle202 *
     ZeroNativeHandle202(NativeHandle202* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static GraphWrapper *
     ZeroNativeHandle203(GraphWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeBlock03 *
     ZeroNativeHandle204(NativeBlock03* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static IndexWrapper *
     ZeroNativeHandle205(IndexWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static CacheWrapper *
     ZeroNativeHandle206(CacheWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static BufferWrapper *
     ZeroNativeHandle207(BufferWrapper* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
     internal static NativeHandle208 *
     ZeroNativeHandle208(NativeHandle208* h)
     {
-        *(long*)(&*h) = 0L;
+        *(long*)h = 0L;
         return h;
     }
 
@@ -1581,8 +1581,8 @@ internal unsafe partial class Module1
             // NativeHandle208 layout, before it is overwritten. Skipping this would lose that
             // value without release.
             auzh((NativeHandle208*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1599,8 +1599,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auyv((BufferWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1615,8 +1615,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auyj((CacheWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1631,8 +1631,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auxx((IndexWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1647,8 +1647,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auxl((NativeBlock03*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1662,8 +1662,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auwz((GraphWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1677,8 +1677,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auwn((NativeHandle202*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1693,8 +1693,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auwb((HeapWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1708,8 +1708,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auvp((NativeBlock04*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1723,8 +1723,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auvd((DequeWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1738,8 +1738,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auur((NativeHandle198*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1753,8 +1753,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auuf((NativeHandle197*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1768,8 +1768,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             autt((MapWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1783,8 +1783,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             autb((NativeHandle195*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1798,8 +1798,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             ausp((ListWrapper*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1813,8 +1813,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             aurr((NativeHandle192*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1828,8 +1828,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             aurf((NativeBlock05*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
@@ -1843,8 +1843,8 @@ internal unsafe partial class Module1
         if (h != x)
         {
             auqt((NativeHandle190*)h);
-            *(long*)(&*h) = *(long*)(&*x);
-            *(long*)(&*x) = 0L;
+            *(long*)h = *(long*)x;
+            *(long*)x = 0L;
         }
         return h;
     }
