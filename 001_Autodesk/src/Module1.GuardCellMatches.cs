@@ -9,52 +9,52 @@ using System.Runtime.CompilerServices;
             /// </summary>
             internal static unsafe void MarshalEntityToNative(ref Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy managedObj, ESEntity** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {ConvertEntityToNative(managedObj, nativeObj, convParam);}
     /// <summary>
-    /// The Return*Pointer helpers hand back their argument unchanged, cast to its own type. Null
+    /// The Return*Pointer helpers hand back their argument unchanged. Null
     /// goes in and comes out as null, and no memory is read. They give each pointer type a named
     /// pass-through, so every type has the same entry point.
     /// </summary>
     internal static unsafe ESEntity* ReturnEntityPointer(ESEntity* t) {
-return (ESEntity*)(t);
+return t;
 }
     internal static unsafe AString* ReturnAnsiStringPointer(AString* t) {
-return (AString*)(t);
+return t;
 }
     internal static unsafe ElementId* ReturnElementIdPointer(ElementId* t) {
-return (ElementId*)(t);
+return t;
 }
     internal static unsafe GUIDvalue* ReturnGuidPointer(GUIDvalue* t) {
-return (GUIDvalue*)(t);
+return t;
 }
     internal static unsafe UVUtils.NativeUv* ReturnUvPointer(UVUtils.NativeUv* t) {
-return (UVUtils.NativeUv*)(t);
+return t;
 }
     internal static unsafe XYZUtils.NativeXyz* ReturnXyzPointer(XYZUtils.NativeXyz* t) {
-return (XYZUtils.NativeXyz*)(t);
+return t;
 }
     /// <summary>
     /// Pass-through for primitive pointers. The same rules apply to the float, integer, sbyte and
     /// bool variants that follow.
     /// </summary>
     internal static unsafe double* ReturnDoublePointer(double* t) {
-return (double*)(t);
+return t;
 }
     internal static unsafe float* ReturnFloatPointer(float* t) {
-return (float*)(t);
+return t;
 }
     internal static unsafe long* ReturnInt64Pointer(long* t) {
-return (long*)(t);
+return t;
 }
     internal static unsafe int* ReturnInt32Pointer(int* t) {
-return (int*)(t);
+return t;
 }
     internal static unsafe short* ReturnInt16Pointer(short* t) {
-return (short*)(t);
+return t;
 }
     internal static unsafe sbyte* ReturnSBytePointer(sbyte* t) {
-return (sbyte*)(t);
+return t;
 }
     internal static unsafe bool* ReturnBoolPointer(bool* t) {
-return (bool*)(t);
+return t;
 }
     /// <summary>
     /// Copies one native 64-bit integer into the managed ref. The pointer must be non-null and
