@@ -9,9 +9,9 @@ using System.Runtime.CompilerServices;
             /// </summary>
             internal static unsafe void MarshalEntityToNative(ref Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy managedObj, ESEntity** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {ConvertEntityToNative(managedObj, nativeObj, convParam);}
     /// <summary>
-    /// The Return*Pointer helpers hand back their argument unchanged. Null
-    /// goes in and comes out as null, and no memory is read. They give each pointer type a named
-    /// pass-through, so every type has the same entry point.
+    /// The Return*Pointer helpers hand back their argument unchanged. Null goes in and comes out as
+    /// null, and no memory is read. They give each pointer type a named pass-through, so every type
+    /// has the same entry point.
     /// </summary>
     internal static unsafe ESEntity* ReturnEntityPointer(ESEntity* t) {
 return t;
